@@ -79,6 +79,7 @@ namespace てんきつね_
             // The target name must match the x:Name of the Image element in AnimationImage.xaml.
             Storyboard.SetTargetName(animation, "Image");
             Storyboard.SetTargetProperty(animation, new PropertyPath("(Canvas.Left)"));
+            Storyboard.Children.Clear();
             Storyboard.Children.Add(animation);
             // A Forever loop never raises Completed, so sleeping continues until a weather method
             // starts a clip.
@@ -102,6 +103,7 @@ namespace てんきつね_
             this.Image.Source = new System.Windows.Media.Imaging.BitmapImage(new Uri("Resources/雪だるま.png", UriKind.Relative));
             Storyboard.SetTargetName(animation, "Image");
             Storyboard.SetTargetProperty(animation, new PropertyPath("(Canvas.Left)"));
+            Storyboard.Children.Clear();
             Storyboard.Children.Add(animation);
             // Playing once makes Completed fire at the end, which returns the control to sleeping.
             Storyboard.RepeatBehavior = new RepeatBehavior(1);
@@ -122,6 +124,7 @@ namespace てんきつね_
             this.Image.Source = new System.Windows.Media.Imaging.BitmapImage(new Uri("Resources/雷食らい.png", UriKind.Relative));
             Storyboard.SetTargetName(animation, "Image");
             Storyboard.SetTargetProperty(animation, new PropertyPath("(Canvas.Left)"));
+            Storyboard.Children.Clear();
             Storyboard.Children.Add(animation);
             Storyboard.RepeatBehavior = new RepeatBehavior(1);
             Storyboard.Begin();
@@ -140,6 +143,7 @@ namespace てんきつね_
             this.Image.Source = new System.Windows.Media.Imaging.BitmapImage(new Uri("Resources/雨受け.png", UriKind.Relative));
             Storyboard.SetTargetName(animation, "Image");
             Storyboard.SetTargetProperty(animation, new PropertyPath("(Canvas.Left)"));
+            Storyboard.Children.Clear();
             Storyboard.Children.Add(animation);
             Storyboard.RepeatBehavior = new RepeatBehavior(1);
             Storyboard.Begin();
@@ -158,6 +162,7 @@ namespace てんきつね_
             this.Image.Source = new System.Windows.Media.Imaging.BitmapImage(new Uri("Resources/曇り予感.png", UriKind.Relative));
             Storyboard.SetTargetName(animation, "Image");
             Storyboard.SetTargetProperty(animation, new PropertyPath("(Canvas.Left)"));
+            Storyboard.Children.Clear();
             Storyboard.Children.Add(animation);
             Storyboard.RepeatBehavior = new RepeatBehavior(1);
             Storyboard.Begin();
@@ -176,6 +181,7 @@ namespace てんきつね_
             this.Image.Source = new System.Windows.Media.Imaging.BitmapImage(new Uri("Resources/暑い.png", UriKind.Relative));
             Storyboard.SetTargetName(animation, "Image");
             Storyboard.SetTargetProperty(animation, new PropertyPath("(Canvas.Left)"));
+            Storyboard.Children.Clear();
             Storyboard.Children.Add(animation);
             Storyboard.RepeatBehavior = new RepeatBehavior(1);
             Storyboard.Begin();
