@@ -47,12 +47,13 @@ namespace てんきつね_
         {
             base.OnExit(e);
             // notifyIcon is null only when startup stopped at the mutex check. That copy never
-            // owned the mutex, so it must not release it.
+            // owned the mutex, so it must not release it. mutex is null once the exception handler
+            // has already released it.
             if (notifyIcon == null)
                 return;
             notifyIcon.Dispose();
-            mutex.ReleaseMutex();
-            mutex.Close();
+            mutex?.ReleaseMutex();
+            mutex?.Close();
         }
 
         /// <summary>
@@ -63,6 +64,7 @@ namespace てんきつね_
             MessageBox.Show(e.Exception.Message);
             mutex.ReleaseMutex();
             mutex.Close();
+            mutex = null;
             this.Shutdown();
             this.Shutdown();
         }
