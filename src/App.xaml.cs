@@ -65,6 +65,8 @@ namespace てんきつね_
             mutex.ReleaseMutex();
             mutex.Close();
             mutex = null;
+            // Unhandled, the exception would be rethrown and end the process before Shutdown reaches OnExit.
+            e.Handled = true;
             this.Shutdown();
             this.Shutdown();
         }
