@@ -68,7 +68,6 @@ namespace てんきつね_
             // Unhandled, the exception would be rethrown and end the process before Shutdown reaches OnExit.
             e.Handled = true;
             this.Shutdown();
-            this.Shutdown();
         }
     }
 }
