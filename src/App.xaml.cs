@@ -22,11 +22,11 @@ namespace てんきつね_
 
         protected override void OnStartup(StartupEventArgs e)
         {
-            bool ret;
+            bool createdNew;
             // The named mutex keeps a single copy running. A second copy that did not create it
             // quits before logging or the tray icon are set up.
-            mutex = new Mutex(true, "てんきつね_1Click", out ret);
-            if (!ret)
+            mutex = new Mutex(true, "てんきつね_1Click", out createdNew);
+            if (!createdNew)
             {
                 this.Shutdown();
                 return;
